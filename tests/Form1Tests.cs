@@ -1,0 +1,146 @@
+namespace BulkAllGamesMaker.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.IO;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Xunit;
+
+    public class Form1Tests : IDisposable
+    {
+        private readonly string s_workDir = Path.Combine(Path.GetTempPath(), "BulkAllGamesMaker.Tests." + Guid.NewGuid().ToString("N"));
+        private readonly Form1 form = new Form1();
+
+        public Form1Tests()
+        {
+            form.Show();
+            System.Windows.Forms.Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            if (Directory.Exists(s_workDir))
+            {
+                Directory.Delete(s_workDir, true);
+            }
+        }
+
+        private string MakeDir(string name)
+        {
+            return Directory.CreateDirectory(Path.Combine(s_workDir, name)).FullName;
+        }
+
+        private static void SaveImage(string path, int int_width, int int_height, System.Drawing.Imaging.ImageFormat format)
+        {
+            using (Bitmap image = new Bitmap(int_width, int_height))
+            {
+                image.Save(path, format);
+            }
+        }
+
+        // Runs the action; every other window it opens (a message box, a dialog) is handed to onWindow, then closed.
+        private List<string> WhileWindowsOpen(Action action, Action<System.Windows.Forms.Form> onWindow = null)
+        {
+            List<string> captions = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (System.Windows.Forms.Form window in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != form && f.Visible).ToList())
+                    {
+                        captions.Add(window.Text);
+                        if (onWindow != null)
+                        {
+                            onWindow(window);
+                        }
+                        window.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
+        }
+
+        private List<string> FillAndStart(string romDir, string boxArtDir, string saveDir)
+        {
+            form.txtRomPath.Text = romDir;
+            form.txtBoxArtPath.Text = boxArtDir;
+            form.txtSaveLoc.Text = saveDir;
+            return WhileWindowsOpen(form.btnStart.PerformClick);
+        }
+
+        [Fact]
+        public void Start_OpensTheMainWindowWithItsDescriptionAndIcon()
+        {
+            Assert.Equal("Bulk Genesis Flashback Tool v0.1 by alralix", form.Text);
+            Assert.Contains("all-games.ini", form.Label6.Text);
+            Assert.NotNull(form.Icon);
+        }
+
+        [Fact]
+        public void BrowseButtons_PutTheChosenFolderIntoTheirFields()
+        {
+            string s_folder = MakeDir("picked");
+            var choices = new[]
+            {
+                Tuple.Create(form.btnRomBrowse, form.fbdRomPath, form.txtRomPath, "Browse to the path containing your ROMs"),
+                Tuple.Create(form.btnBoxArtBrowse, form.fbdBoxArtPath, form.txtBoxArtPath, "Browse to the path containing your Box Art"),
+                Tuple.Create(form.btnSaveLoc, form.fbdSaveLoc, form.txtSaveLoc, "Choose a location to save your 'all-games.ini' and ROMs"),
+            };
+            foreach (var choice in choices)
+            {
+                choice.Item2.SelectedPath = s_folder;
+                List<string> captions = WhileWindowsOpen(choice.Item1.PerformClick, window => FindButton(window, "OK").PerformClick());
+                Assert.Single(captions);
+                Assert.Equal(choice.Item4, choice.Item2.Description);
+                Assert.Equal(s_folder, choice.Item3.Text);
+            }
+        }
+
+        private static System.Windows.Forms.Button FindButton(System.Windows.Forms.Control parent, string s_text)
+        {
+            foreach (System.Windows.Forms.Control control in parent.Controls)
+            {
+                System.Windows.Forms.Button button = (control as System.Windows.Forms.Button) ?? FindButton(control, s_text);
+                if (button != null && button.Text == s_text)
+                {
+                    return button;
+                }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void Start_SaysWhatIsWrongInAMessageBox()
+        {
+            string saveDir = MakeDir("sd");
+            Assert.Equal(new[] { "Error" }, FillAndStart("", MakeDir("art"), saveDir));
+            Assert.Equal("", form.txtConsole.Text);
+
+            Assert.Equal(new[] { "Unknown error" }, FillAndStart(Path.Combine(s_workDir, "missing"), MakeDir("art"), saveDir));
+            Assert.Empty(Directory.GetFiles(saveDir));
+        }
+
+        [Fact]
+        public void ResizeImage_KeepsTheAspectRatioUnlessToldNot_AndGetSortKeyReadsTheNumberAfterTheSecondUnderscore()
+        {
+            using (Bitmap source = new Bitmap(200, 100))
+            {
+                Assert.Equal(new Size(100, 50), Form1.ResizeImage(source, new Size(100, 100)).Size);
+                Assert.Equal(new Size(100, 100), Form1.ResizeImage(source, new Size(100, 100), false).Size);
+            }
+            Assert.Equal(3, form.GetSortKey("a_b_3.bin"));
+        }
+
+        [Fact]
+        public void Close_QuitsTheProgram()
+        {
+            form.btnCloseCancel.PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+    }
+}
