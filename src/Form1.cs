@@ -25,7 +25,7 @@ namespace BulkAllGamesMaker
         {
             FileStream fileStream_orig = new FileStream(originalLoc, FileMode.Open);
             FileStream fileStream_new = new FileStream(newLoc, FileMode.Create);
-            long int_numBytesToRead = checked((fileStream_orig.Length - ((long)1)));
+            long int_numBytesToRead = fileStream_orig.Length;
             byte[] byteString = new byte[checked((1048576 + 1))];
             while ((fileStream_orig.Position < int_numBytesToRead))
             {
@@ -148,22 +148,22 @@ namespace BulkAllGamesMaker
 									new IniKey(config, "Z", "Z")}));
 					i_numberOfGames = (i_numberOfGames + 1);
 					config.Sections[(i_numberOfGames - 1)].TrailingComment.EmptyLinesBefore = 1;
-					addGameToSD((txtRomPath.Text + ("\\" + file.Name)), (txtSaveLoc.Text + ("\\" + s_cleanedFileName)));
-					if (File.Exists((txtBoxArtPath.Text + ("\\" + (Path.GetFileNameWithoutExtension(file.Name) + ".png")))))
+					addGameToSD(Path.Combine(txtRomPath.Text, file.Name), Path.Combine(txtSaveLoc.Text, s_cleanedFileName));
+					if (File.Exists(Path.Combine(txtBoxArtPath.Text, Path.GetFileNameWithoutExtension(file.Name) + ".png")))
 					{
-						MakeBoxArt((txtBoxArtPath.Text + ("\\" + (Path.GetFileNameWithoutExtension(file.Name) + ".png"))), (txtSaveLoc.Text + ("\\" + s_cleanedFileName)));
+						MakeBoxArt(Path.Combine(txtBoxArtPath.Text, Path.GetFileNameWithoutExtension(file.Name) + ".png"), Path.Combine(txtSaveLoc.Text, s_cleanedFileName));
 					}
 					else
 					{
-						if (File.Exists((txtBoxArtPath.Text + ("\\" + (Path.GetFileNameWithoutExtension(file.Name) + ".jpg")))))
+						if (File.Exists(Path.Combine(txtBoxArtPath.Text, Path.GetFileNameWithoutExtension(file.Name) + ".jpg")))
 						{
-							MakeBoxArt((txtBoxArtPath.Text + ("\\" + (Path.GetFileNameWithoutExtension(file.Name) + ".jpg"))), (txtSaveLoc.Text + ("\\" + s_cleanedFileName)));
+							MakeBoxArt(Path.Combine(txtBoxArtPath.Text, Path.GetFileNameWithoutExtension(file.Name) + ".jpg"), Path.Combine(txtSaveLoc.Text, s_cleanedFileName));
 						}
 					}
 					ProgressBar1.Value = (int)Math.Round((((double)(i_numberOfGames * 100)) / ((double)i_totalGames)));
 					ProgressBar1.Update();
 				}
-				config.Save((txtSaveLoc.Text + "\\all-games.ini"));
+				config.Save(Path.Combine(txtSaveLoc.Text, "all-games.ini"));
 				txtConsole.AppendText("\r\n\r\nOperation completed.");
 				txtConsole.AppendText(("\r\n\r\n" + Conversions.ToString(i_numberOfGames) + " items found."));
 				return;

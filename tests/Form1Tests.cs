@@ -115,6 +115,66 @@ namespace BulkAllGamesMaker.Tests
         }
 
         [Fact]
+        public void StartJob_CopiesTheRomsMakesTheirBoxArtAndWritesAllGamesIni()
+        {
+            string romDir = MakeDir("roms"), boxArtDir = MakeDir("art"), saveDir = MakeDir("sd");
+            byte[] bigRom = Enumerable.Range(0, 1048577).Select(i => (byte)(i * 7)).ToArray();
+            byte[] smallRom = Enumerable.Range(0, 100).Select(i => (byte)i).ToArray();
+            File.WriteAllBytes(Path.Combine(romDir, "Sonic The Hedgehog (USA, Europe).md"), bigRom);
+            File.WriteAllBytes(Path.Combine(romDir, "Streets of Rage [!].bin"), smallRom);
+            File.WriteAllBytes(Path.Combine(romDir, "Columns.gen"), smallRom);
+            SaveImage(Path.Combine(boxArtDir, "Sonic The Hedgehog (USA, Europe).png"), 300, 400, System.Drawing.Imaging.ImageFormat.Png);
+            SaveImage(Path.Combine(boxArtDir, "Streets of Rage [!].jpg"), 90, 60, System.Drawing.Imaging.ImageFormat.Jpeg);
+
+            Assert.Empty(FillAndStart(romDir, boxArtDir, saveDir));
+
+            Assert.Equal(bigRom, File.ReadAllBytes(Path.Combine(saveDir, "SonicTheHedgehogUSAEurope.md")));
+            Assert.Equal(smallRom, File.ReadAllBytes(Path.Combine(saveDir, "StreetsofRage.bin")));
+            Assert.Equal(smallRom, File.ReadAllBytes(Path.Combine(saveDir, "Columns.gen")));
+            foreach (string s_cleanedName in new[] { "SonicTheHedgehogUSAEurope.md", "StreetsofRage.bin" })
+            {
+                using (Image image = Image.FromFile(Path.Combine(saveDir, s_cleanedName + ".png")))
+                {
+                    Assert.Equal(new Size(183, 255), image.Size);
+                }
+                using (Image image = Image.FromFile(Path.Combine(saveDir, s_cleanedName + ".s.png")))
+                {
+                    Assert.Equal(new Size(122, 170), image.Size);
+                }
+            }
+            Assert.False(File.Exists(Path.Combine(saveDir, "Columns.gen.png")));
+            Assert.Equal(100, form.ProgressBar1.Value);
+            Assert.Equal(100, form.ProgressBar2.Value);
+            Assert.EndsWith("Operation completed.\r\n\r\n3 items found.", form.txtConsole.Text);
+
+            string[] ini = File.ReadAllLines(Path.Combine(saveDir, "all-games.ini"));
+            Assert.Equal(3 * 16, ini.Length);
+            int int_sonic = Array.IndexOf(ini, "[Sonic The Hedgehog (USA, Europe)]");
+            Assert.Equal(new[]
+            {
+                "[Sonic The Hedgehog (USA, Europe)]", "File = /rom/SonicTheHedgehogUSAEurope.md", "Platform = Genesis",
+                "Sort = Sonic The Hedgehog (USA, Europe).md", "Year = 1990", "Genre = genesis", "Description = Some description here",
+                "Dpad = Movement", "Start = Start", "A = A", "B = B", "C = C", "X = X", "Y = Y", "Z = Z", "",
+            }, ini.Skip(int_sonic).Take(16));
+            Assert.Contains("[Streets of Rage [!]]", ini);
+            Assert.Contains("[Columns]", ini);
+        }
+
+        [Fact]
+        public void CleanUpGameNames_DropsTheTagsFromTheSectionNames()
+        {
+            string romDir = MakeDir("roms"), saveDir = MakeDir("sd");
+            File.WriteAllBytes(Path.Combine(romDir, "Sonic (USA) [!].md"), new byte[10]);
+            File.WriteAllBytes(Path.Combine(romDir, "Sonic (Japan).md"), new byte[10]);
+            form.chkCleanGameName.Checked = true;
+
+            Assert.Empty(FillAndStart(romDir, MakeDir("art"), saveDir));
+
+            string[] ini = File.ReadAllLines(Path.Combine(saveDir, "all-games.ini"));
+            Assert.Equal(new[] { "[Sonic]", "[Sonic]" }, ini.Where(line => line.StartsWith("[")));
+        }
+
+        [Fact]
         public void Start_SaysWhatIsWrongInAMessageBox()
         {
             string saveDir = MakeDir("sd");
