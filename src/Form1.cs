@@ -23,31 +23,35 @@ namespace BulkAllGamesMaker
         
         public void addGameToSD(string originalLoc, string newLoc)
         {
-            FileStream fileStream_orig = new FileStream(originalLoc, FileMode.Open);
-            FileStream fileStream_new = new FileStream(newLoc, FileMode.Create);
-            long int_numBytesToRead = fileStream_orig.Length;
-            byte[] byteString = new byte[checked((1048576 + 1))];
-            while ((fileStream_orig.Position < int_numBytesToRead))
+            using (FileStream fileStream_orig = new FileStream(originalLoc, FileMode.Open))
+            using (FileStream fileStream_new = new FileStream(newLoc, FileMode.Create))
             {
-                int int_bytesRead = fileStream_orig.Read(byteString, 0, 1048576);
-                fileStream_new.Write(byteString, 0, int_bytesRead);
-                ProgressBar2.Value = checked((int)Math.Round((((double)fileStream_orig.Position) / ((double)int_numBytesToRead)) * 100));
-                System.Windows.Forms.Application.DoEvents();
+                long int_numBytesToRead = fileStream_orig.Length;
+                byte[] byteString = new byte[checked((1048576 + 1))];
+                while ((fileStream_orig.Position < int_numBytesToRead))
+                {
+                    int int_bytesRead = fileStream_orig.Read(byteString, 0, 1048576);
+                    fileStream_new.Write(byteString, 0, int_bytesRead);
+                    ProgressBar2.Value = checked((int)Math.Round((((double)fileStream_orig.Position) / ((double)int_numBytesToRead)) * 100));
+                    System.Windows.Forms.Application.DoEvents();
+                }
+                fileStream_new.Flush();
+                fileStream_new.Close();
+                fileStream_orig.Close();
             }
-            fileStream_new.Flush();
-            fileStream_new.Close();
-            fileStream_orig.Close();
         }
         
         public void MakeBoxArt(string originalLoc, string newLoc)
         {
-            FileStream fileStream_originalImage = new FileStream(originalLoc, FileMode.Open, FileAccess.Read);
-            System.Drawing.Image image_source = System.Drawing.Image.FromStream(fileStream_originalImage);
-            System.Drawing.Image image_scaled = ResizeImage(image_source, new System.Drawing.Size(183, 255), false);
-            System.Drawing.Image image_smallScaled = ResizeImage(image_source, new System.Drawing.Size(122, 170), false);
-            image_scaled.Save((newLoc + ".png"), System.Drawing.Imaging.ImageFormat.Png);
-            image_smallScaled.Save((newLoc + ".s.png"), System.Drawing.Imaging.ImageFormat.Png);
-            fileStream_originalImage.Close();
+            using (FileStream fileStream_originalImage = new FileStream(originalLoc, FileMode.Open, FileAccess.Read))
+            using (System.Drawing.Image image_source = System.Drawing.Image.FromStream(fileStream_originalImage))
+            using (System.Drawing.Image image_scaled = ResizeImage(image_source, new System.Drawing.Size(183, 255), false))
+            using (System.Drawing.Image image_smallScaled = ResizeImage(image_source, new System.Drawing.Size(122, 170), false))
+            {
+                image_scaled.Save((newLoc + ".png"), System.Drawing.Imaging.ImageFormat.Png);
+                image_smallScaled.Save((newLoc + ".s.png"), System.Drawing.Imaging.ImageFormat.Png);
+                fileStream_originalImage.Close();
+            }
         }
         
         public static System.Drawing.Image ResizeImage(System.Drawing.Image image, System.Drawing.Size size, bool preserveAspectRatio = true)
@@ -100,6 +104,7 @@ namespace BulkAllGamesMaker
         {
 			bool isTrue = true;
 			UseWaitCursor = true;
+			btnStart.Enabled = false;
 			try
 			{
 				System.Windows.Forms.TextBox[] checkControls = new System.Windows.Forms.TextBox[] {txtBoxArtPath, txtRomPath, txtSaveLoc};
@@ -117,7 +122,7 @@ namespace BulkAllGamesMaker
 				int i_numberOfGames = 0;
 				int i_totalGames = dir.GetFiles().Length;
 				IniFile config = new IniFile(new IniOptions() { KeySpaceAroundDelimiter = true });
-				txtConsole.Text = ("Adding games from " + (fbdRomPath.SelectedPath.ToString() + "...\r\n\r\n"));
+				txtConsole.Text = ("Adding games from " + (txtRomPath.Text + "...\r\n\r\n"));
 				foreach (FileInfo file in Files)
 				{
 					txtConsole.AppendText((file.Name + "\r\n"));
@@ -185,6 +190,7 @@ namespace BulkAllGamesMaker
 			finally
 			{
 				UseWaitCursor = false;
+				btnStart.Enabled = true;
 			}
 		}
         

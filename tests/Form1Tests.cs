@@ -36,8 +36,9 @@ namespace BulkAllGamesMaker.Tests
         private static void SaveImage(string path, int int_width, int int_height, System.Drawing.Imaging.ImageFormat format)
         {
             using (Bitmap image = new Bitmap(int_width, int_height))
+            using (FileStream stream = File.Create(path))
             {
-                image.Save(path, format);
+                image.Save(stream, format);
             }
         }
 
@@ -183,6 +184,15 @@ namespace BulkAllGamesMaker.Tests
 
             Assert.Equal(new[] { "Unknown error" }, FillAndStart(Path.Combine(s_workDir, "missing"), MakeDir("art"), saveDir));
             Assert.Empty(Directory.GetFiles(saveDir));
+
+            // A broken box art is reported, and can then be replaced and used.
+            string romDir = MakeDir("roms"), boxArtDir = MakeDir("art");
+            File.WriteAllBytes(Path.Combine(romDir, "Columns.gen"), new byte[10]);
+            File.WriteAllText(Path.Combine(boxArtDir, "Columns.png"), "not an image");
+            Assert.Equal(new[] { "Unknown error" }, FillAndStart(romDir, boxArtDir, saveDir));
+            SaveImage(Path.Combine(boxArtDir, "Columns.png"), 90, 60, System.Drawing.Imaging.ImageFormat.Png);
+            Assert.Empty(FillAndStart(romDir, boxArtDir, saveDir));
+            Assert.True(File.Exists(Path.Combine(saveDir, "Columns.gen.png")));
         }
 
         [Fact]
