@@ -1,7 +1,5 @@
 namespace BulkAllGamesMaker
 {
-    using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;
@@ -10,7 +8,6 @@ namespace BulkAllGamesMaker
     using System.Windows.Forms;
     
     
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         

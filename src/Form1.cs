@@ -1,8 +1,6 @@
 namespace BulkAllGamesMaker
 {
     using MadMilkman.Ini;
-    using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.Drawing;
     using System.Drawing.Drawing2D;
@@ -170,22 +168,16 @@ namespace BulkAllGamesMaker
 				}
 				config.Save(Path.Combine(txtSaveLoc.Text, "all-games.ini"));
 				txtConsole.AppendText("\r\n\r\nOperation completed.");
-				txtConsole.AppendText(("\r\n\r\n" + Conversions.ToString(i_numberOfGames) + " items found."));
+				txtConsole.AppendText(("\r\n\r\n" + i_numberOfGames.ToString() + " items found."));
 				return;
 			}
-			catch (ObjectDisposedException exception)
+			catch (ObjectDisposedException)
 			{
-				ProjectData.SetProjectError(exception);
-				ObjectDisposedException exception1 = exception;
 				System.Windows.Forms.MessageBox.Show("Operation cancelled! Application will now quit.", "Cancelled", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-				ProjectData.ClearProjectError();
 			}
-			catch (Exception exception2)
+			catch (Exception exception)
 			{
-				ProjectData.SetProjectError(exception2);
-				Exception exception3 = exception2;
-				System.Windows.Forms.MessageBox.Show(("An error occured: " + exception3.Message), "Unknown error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-				ProjectData.ClearProjectError();
+				System.Windows.Forms.MessageBox.Show(("An error occured: " + exception.Message), "Unknown error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 			}
 			finally
 			{
