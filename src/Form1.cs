@@ -25,12 +25,12 @@ namespace BulkAllGamesMaker
             using (FileStream fileStream_new = new FileStream(newLoc, FileMode.Create))
             {
                 long int_numBytesToRead = fileStream_orig.Length;
-                byte[] byteString = new byte[checked((1048576 + 1))];
+                byte[] byteString = new byte[1048576];
                 while ((fileStream_orig.Position < int_numBytesToRead))
                 {
                     int int_bytesRead = fileStream_orig.Read(byteString, 0, 1048576);
                     fileStream_new.Write(byteString, 0, int_bytesRead);
-                    ProgressBar2.Value = checked((int)Math.Round((((double)fileStream_orig.Position) / ((double)int_numBytesToRead)) * 100));
+                    ProgressBar2.Value = (int)Math.Round(((double)fileStream_orig.Position / int_numBytesToRead) * 100);
                     System.Windows.Forms.Application.DoEvents();
                 }
                 fileStream_new.Flush();
@@ -61,8 +61,8 @@ namespace BulkAllGamesMaker
             {
                 int int_originalWidth = image.Width;
                 int int_originalHeight = image.Height;
-                float float_percentWidth = ((float)size.Width) / ((float)int_originalWidth);
-                float float_percentHeight = ((float)size.Height) / ((float)int_originalHeight);
+                float float_percentWidth = (float)size.Width / int_originalWidth;
+                float float_percentHeight = (float)size.Height / int_originalHeight;
                 float float_percent = 0;
                 if ((float_percentHeight < float_percentWidth))
                 {
@@ -72,8 +72,8 @@ namespace BulkAllGamesMaker
                 {
                     float_percent = float_percentWidth;
                 }
-                int_newWidth = checked((int)Math.Round((double)(int_originalWidth * float_percent)));
-                int_newHeight = checked((int)Math.Round((double)(int_originalHeight * float_percent)));
+                int_newWidth = (int)Math.Round(int_originalWidth * float_percent);
+                int_newHeight = (int)Math.Round(int_originalHeight * float_percent);
             }
             else
             {
@@ -100,16 +100,14 @@ namespace BulkAllGamesMaker
 
         private void btnStart_Click(object sender, EventArgs e)
         {
-			bool isTrue = true;
 			UseWaitCursor = true;
 			btnStart.Enabled = false;
 			try
 			{
 				System.Windows.Forms.TextBox[] checkControls = new System.Windows.Forms.TextBox[] {txtBoxArtPath, txtRomPath, txtSaveLoc};
-				int i;
-				for (i = 0; (i < checkControls.Length); i = (i + 1))
+				for (int i = 0; i < checkControls.Length; i++)
 				{
-					if ((string.Compare(checkControls[i].Text, "", false) == 0))
+					if (checkControls[i].Text == "")
 					{
 						System.Windows.Forms.MessageBox.Show("Please fill in all the fields!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 						return;
@@ -118,7 +116,7 @@ namespace BulkAllGamesMaker
 				DirectoryInfo dir = new DirectoryInfo(txtRomPath.Text);
 				FileInfo[] Files = dir.GetFiles(); //Getting all Files
 				int i_numberOfGames = 0;
-				int i_totalGames = dir.GetFiles().Length;
+				int i_totalGames = Files.Length;
 				IniFile config = new IniFile(new IniOptions() { KeySpaceAroundDelimiter = true });
 				txtConsole.Text = ("Adding games from " + (txtRomPath.Text + "...\r\n\r\n"));
 				foreach (FileInfo file in Files)
@@ -126,7 +124,7 @@ namespace BulkAllGamesMaker
 					txtConsole.AppendText((file.Name + "\r\n"));
 					string s_cleanedFileName = Regex.Replace(file.Name, "[^A-Za-z0-9\\-/.]", "");
 					string s_gameName = null;
-					if ((chkCleanGameName.Checked == isTrue))
+					if (chkCleanGameName.Checked)
 					{
 						s_gameName = Regex.Replace(Path.GetFileNameWithoutExtension(file.Name), " ?\\(.*?\\)| ?\\[.*?\\]", string.Empty);
 					}
@@ -149,7 +147,7 @@ namespace BulkAllGamesMaker
 									new IniKey(config, "X", "X"),
 									new IniKey(config, "Y", "Y"),
 									new IniKey(config, "Z", "Z")}));
-					i_numberOfGames = (i_numberOfGames + 1);
+					i_numberOfGames++;
 					config.Sections[(i_numberOfGames - 1)].TrailingComment.EmptyLinesBefore = 1;
 					addGameToSD(Path.Combine(txtRomPath.Text, file.Name), Path.Combine(txtSaveLoc.Text, s_cleanedFileName));
 					if (File.Exists(Path.Combine(txtBoxArtPath.Text, Path.GetFileNameWithoutExtension(file.Name) + ".png")))
@@ -163,13 +161,12 @@ namespace BulkAllGamesMaker
 							MakeBoxArt(Path.Combine(txtBoxArtPath.Text, Path.GetFileNameWithoutExtension(file.Name) + ".jpg"), Path.Combine(txtSaveLoc.Text, s_cleanedFileName));
 						}
 					}
-					ProgressBar1.Value = (int)Math.Round((((double)(i_numberOfGames * 100)) / ((double)i_totalGames)));
+					ProgressBar1.Value = (int)Math.Round((double)(i_numberOfGames * 100) / i_totalGames);
 					ProgressBar1.Update();
 				}
 				config.Save(Path.Combine(txtSaveLoc.Text, "all-games.ini"));
 				txtConsole.AppendText("\r\n\r\nOperation completed.");
 				txtConsole.AppendText(("\r\n\r\n" + i_numberOfGames.ToString() + " items found."));
-				return;
 			}
 			catch (ObjectDisposedException)
 			{
@@ -191,7 +188,7 @@ namespace BulkAllGamesMaker
 			fbdRomPath.Description = "Browse to the path containing your ROMs";
 			if ((fbdRomPath.ShowDialog() == System.Windows.Forms.DialogResult.OK))
 			{
-				txtRomPath.Text = fbdRomPath.SelectedPath.ToString();
+				txtRomPath.Text = fbdRomPath.SelectedPath;
 			}
 		}
         
@@ -200,7 +197,7 @@ namespace BulkAllGamesMaker
 			fbdBoxArtPath.Description = "Browse to the path containing your Box Art";
 			if ((fbdBoxArtPath.ShowDialog() == System.Windows.Forms.DialogResult.OK))
 			{
-				txtBoxArtPath.Text = fbdBoxArtPath.SelectedPath.ToString();
+				txtBoxArtPath.Text = fbdBoxArtPath.SelectedPath;
 			}
 		}
                 
@@ -209,7 +206,7 @@ namespace BulkAllGamesMaker
 			fbdSaveLoc.Description = "Choose a location to save your \'all-games.ini\' and ROMs";
 			if ((fbdSaveLoc.ShowDialog() == System.Windows.Forms.DialogResult.OK))
 			{
-				txtSaveLoc.Text = fbdSaveLoc.SelectedPath.ToString();
+				txtSaveLoc.Text = fbdSaveLoc.SelectedPath;
 			}
 		}
 		
