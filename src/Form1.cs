@@ -33,9 +33,6 @@ namespace BulkAllGamesMaker
                     ProgressBar2.Value = (int)Math.Round(((double)fileStream_orig.Position / int_numBytesToRead) * 100);
                     System.Windows.Forms.Application.DoEvents();
                 }
-                fileStream_new.Flush();
-                fileStream_new.Close();
-                fileStream_orig.Close();
             }
         }
         
@@ -48,7 +45,6 @@ namespace BulkAllGamesMaker
             {
                 image_scaled.Save((newLoc + ".png"), System.Drawing.Imaging.ImageFormat.Png);
                 image_smallScaled.Save((newLoc + ".s.png"), System.Drawing.Imaging.ImageFormat.Png);
-                fileStream_originalImage.Close();
             }
         }
         
